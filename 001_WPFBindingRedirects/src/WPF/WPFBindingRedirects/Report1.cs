@@ -1,0 +1,6 @@
+namespace ReportsLibrary
+{
+    public class Report1 : Telerik.Reporting.Report
+    {
+    }
+}
