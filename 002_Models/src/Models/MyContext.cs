@@ -1,5 +1,8 @@
 using System.Data.Entity;
+using System.Data.Entity.Core.Common;
 using System.Data.Entity.Infrastructure;
+using System.Data.SQLite;
+using System.Data.SQLite.EF6;
 
 namespace MyModel
 {
@@ -21,5 +24,14 @@ namespace MyModel
         }
     
         public DbSet<Table1> Table1 { get; set; }
+    }
+
+    public class MyConfiguration : DbConfiguration
+    {
+        public MyConfiguration()
+        {
+            SetProviderFactory("System.Data.SQLite", SQLiteFactory.Instance);
+            SetProviderServices("System.Data.SQLite", (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices)));
+        }
     }
 }
